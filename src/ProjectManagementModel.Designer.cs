@@ -1,5 +1,9 @@
 #pragma warning disable 1591
 
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmSchemaAttribute()]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("ProjectManagementModel", "FK_Deliverable_Initiative", "Initiative", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(ProjectManagementData.Initiative), "Deliverable", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ProjectManagementData.Deliverable), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("ProjectManagementModel", "FK_WeeklyStatus_Initiative", "Initiative", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(ProjectManagementData.Initiative), "WeeklyStatus", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ProjectManagementData.WeeklyStatus), true)]
+
 namespace ProjectManagementData
 {
     using System;
